@@ -1,0 +1,25 @@
+using System;
+
+
+namespace UsbEject
+{
+    /// <summary>
+    /// Bit flags that can be combined; Unknown is zero, meaning no capability bits are set, so test
+    /// the others with a bitwise AND.
+    /// </summary>
+    [Flags]
+    public enum DeviceCapabilities
+    {
+        Unknown = 0x00000000,
+        LockSupported = 0x00000001,
+        EjectSupported = 0x00000002,
+        Removable = 0x00000004,
+        DockDevice = 0x00000008,
+        UniqueId = 0x00000010,
+        SilentInstall = 0x00000020,
+        RawDeviceOk = 0x00000040,
+        SurpriseRemovalOk = 0x00000080,
+        HardwareDisabled = 0x00000100,
+        NonDynamic = 0x00000200
+    }
+}
