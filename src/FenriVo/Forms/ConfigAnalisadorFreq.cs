@@ -86,7 +86,7 @@ namespace FenriVo.Forms
 
             statusSistemaModel = new StatusSistemaModel();
             // Loaded now so that getBandaFreq has an instance before any reading starts.
-            consultaGSM = carregaModulo();
+            consultaGSM = carregaModulo(iTCform);
         }
 
         public void clearResult()
@@ -272,7 +272,7 @@ namespace FenriVo.Forms
 
             // The module is looked up again here, so the current module type is used rather than
             // the one seen at construction.
-            consultaGSM = carregaModulo();
+            consultaGSM = carregaModulo(iTCform);
 
             if (consultaGSM.IniciaAnalisadorFrequencia(transfDados))
             {
@@ -294,7 +294,7 @@ namespace FenriVo.Forms
         private void DadosLidos()
         {
             statusSistemaModel = new StatusSistemaModel();
-            consultaGSM = carregaModulo();
+            consultaGSM = carregaModulo(iTCform);
 
             statusSistemaModel = consultaGSM.processarDadosBuscaAnalisadorFrequencia(transfDados);
             if (statusSistemaModel != null)
@@ -506,7 +506,7 @@ namespace FenriVo.Forms
         /// The checks run in this order, and the first one that holds decides the class. Any other
         /// module falls back to the base ConsultaGSM.
         /// </summary>
-        protected ConsultaGSM carregaModulo()
+        internal static ConsultaGSM carregaModulo(ITCform iTCform)
         {
             if (iTCform.isTelitModule())
             {
