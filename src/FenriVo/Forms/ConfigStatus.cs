@@ -134,6 +134,7 @@ namespace FenriVo.Forms
                 this.labelsNomes[i].Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                 this.labelsNomes[i].ForeColor = Color.DimGray;
                 this.labelsNomes[i].Location = new Point(23, 75 + i * 31);
+                this.labelsNomes[i].Name = "labelNome" + i;
                 this.groupBox1.Controls.Add(this.labelsNomes[i]);
 
                 this.labelsValores[i] = new Label();
@@ -142,6 +143,7 @@ namespace FenriVo.Forms
                 this.labelsValores[i].Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                 this.labelsValores[i].ForeColor = Color.Gray;
                 this.labelsValores[i].Location = new Point(8, 3);
+                this.labelsValores[i].Name = "labelValor" + i;
 
                 PanelTextBox panelTextBox = new PanelTextBox();
                 panelTextBox.BackColor = Color.White;
