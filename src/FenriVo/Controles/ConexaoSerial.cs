@@ -142,7 +142,9 @@ namespace FenriVo.Controles
             }
             catch (Exception exception)
             {
+                // The PRISATRO is gone: Mono reports that only on writing.
                 Console.WriteLine(exception.Message);
+                fecharPorta();
             }
         }
 
