@@ -3,7 +3,8 @@
 # stdin and answers it from a replies file, each reply line ending in "\r\n", then "OK"; a command
 # that no line of the file names gets "ERROR".
 # Replies file: "command<TAB>reply", one line a reply line, in order. The command is a shell
-# pattern, so "config *" answers every config command not named on an earlier line.
+# pattern, so "config *" answers every config command not named on an earlier line. Lines
+# starting with "#" are comments.
 # Usage: prisatro.sh [replies file]   (default: respostas.txt beside this script)
 respostas=${1:-$(dirname "$0")/respostas.txt}
 while IFS= read -r comando; do
@@ -11,6 +12,7 @@ while IFS= read -r comando; do
     [ -n "$comando" ] || continue
     chave=
     while IFS=$'\t' read -r padrao resposta; do
+        [[ $padrao == '#'* ]] && continue
         if [ -z "$chave" ]; then
             # The pattern is left unquoted so that * and ? match as in the shell.
             case "$comando" in
