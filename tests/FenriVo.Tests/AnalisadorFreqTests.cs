@@ -17,12 +17,38 @@ namespace FenriVo.Tests
                     {
                         Tela.controle<ListBox>(iTCform, "listBoxFuncionalidades").SelectedIndex = 5;
                         Label potencia = Tela.controle<Label>(iTCform, "labelPotencia");
-                        Tela.controle<Button>(iTCform, "buttonLerDados").PerformClick();
+                        Button lerDados = Tela.controle<Button>(iTCform, "buttonLerDados");
+                        lerDados.PerformClick();
+                        Assert.True(Tela.aguardar(() => Tela.controle<Label>(iTCform, "labelInfoTutorial").Text == "Lendo dados, aguarde...", 5000));
+                        Assert.False(lerDados.Enabled);
                         Assert.True(Tela.aguardar(() => potencia.Text != "", 20000), "no reading");
+                        Assert.True(lerDados.Enabled);
                         Assert.Equal("-83", potencia.Text);
                         Assert.Equal("1800 MHz", Tela.controle<Label>(iTCform, "labelBandaFreq").Text);
                         Assert.Equal("TIM ", Tela.controle<Label>(iTCform, "labelOperadora").Text);
                         Assert.Equal("Dados lidos com sucesso!", Tela.controle<Label>(iTCform, "labelInfoTutorial").Text);
+                        iTCform.conexao.fecharPorta();
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void lerDadosComBandaDesconhecidaAvisaFalha()
+        {
+            using (new Dispositivo(Dispositivo.respostasPadrao().Replace("BAND_1800", "BAND_X")))
+            {
+                Tela.executar(() =>
+                {
+                    using (ITCform iTCform = ConexaoTests.conectar())
+                    {
+                        Tela.controle<ListBox>(iTCform, "listBoxFuncionalidades").SelectedIndex = 5;
+                        Label info = Tela.controle<Label>(iTCform, "labelInfoTutorial");
+                        Tela.controle<Button>(iTCform, "buttonLerDados").PerformClick();
+                        Assert.True(Tela.aguardar(() => info.Text == "Lendo dados, aguarde...", 5000));
+                        Assert.True(Tela.aguardar(() => info.Text != "Lendo dados, aguarde...", 20000), "no result");
+                        Assert.Equal("Falha ao ler os dados, tente novamente...", info.Text);
+                        Assert.Equal("", Tela.controle<Label>(iTCform, "labelBandaFreq").Text);
                         iTCform.conexao.fecharPorta();
                     }
                 });

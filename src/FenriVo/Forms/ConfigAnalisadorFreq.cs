@@ -85,7 +85,7 @@ namespace FenriVo.Forms
             progressBar.Step = 1;
 
             statusSistemaModel = new StatusSistemaModel();
-            // Loaded now so that getBandaFreq has an instance before any reading starts.
+            // Loaded now so that verificacaoInicialDados has an instance before any reading starts.
             consultaGSM = carregaModulo(iTCform);
         }
 
@@ -281,6 +281,7 @@ namespace FenriVo.Forms
                 return;
             }
             setResultInfo(texto.getTexto(frase.VERSAO_MODULO_GSM_IMCOMPATIVEL), FALHA);
+            cancelarLeituraDados();
         }
 
         private void LerDados()
@@ -340,6 +341,7 @@ namespace FenriVo.Forms
             resetDadosIniciarLeitura();
 
             setResultInfo(texto.getTexto(frase.LENDO_DADOS_AGUARDE), SUCESSO);
+            setButtonState(false);
             this.timerAnalisador.Start();
             Console.WriteLine("timerAnalisador.Start();");
         }
@@ -453,20 +455,20 @@ namespace FenriVo.Forms
 
         private bool compararDados()
         {
-            String banda0 = getBandaFreq(listaStatusOpeadora[0].frequencia);
+            String banda0 = listaStatusOpeadora[0].frequencia;
             Console.Write("banda0: " + banda0);
 
             for (int i = 1; i < NUMERO_LEITURAS_DADOS; i++)
             {
                 Console.Write("Leituras_BandaFreq[i]: " + listaStatusOpeadora[i]);
 
-                string bandaComp = getBandaFreq(listaStatusOpeadora[i].frequencia);
+                string bandaComp = listaStatusOpeadora[i].frequencia;
                 Console.Write("bandaComp: "+ bandaComp);
 
-                if( string.Compare(bandaComp, "Desconhecido") != 0    ||
+                if( string.Compare(bandaComp, texto.getTexto(frase.DESCONHECIDO)) == 0    ||
                    string.Compare(banda0, bandaComp) != 0)
                 {
-                    return true;
+                    return false;
                 }
             }
             return true;
@@ -481,13 +483,14 @@ namespace FenriVo.Forms
                 setLabelBandaFreq(listaStatusOpeadora[0].frequencia);
 
                 setLabelPotencia(listaStatusOpeadora[0].potenciaDbm);
+
+                setResultInfo(texto.getTexto(frase.DADOS_LIDOS_SUCESSO), SUCESSO);
             }
             else
             {
                 setResultInfo(texto.getTexto(frase.FALHA_AO_LER_DADOS), FALHA);
             }
 
-            setResultInfo(texto.getTexto(frase.DADOS_LIDOS_SUCESSO), SUCESSO);
             // Fills the bar even when processing was entered from a value past 9.
             this.progressBar.Value = 10;
             this.timerAnalisador.Stop();
