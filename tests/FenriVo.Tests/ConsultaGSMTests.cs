@@ -58,6 +58,7 @@ namespace FenriVo.Tests
             Assert.Equal("-", uc20.converterOperadora("+COPS: 0"));
 
             Assert.True(uc20.estadoConexaoSIMcard("+QSIMSTAT: 1,1"));
+            Assert.True(uc20.estadoConexaoSIMcard("+QSIMSTAT: 0,1"));
             Assert.False(uc20.estadoConexaoSIMcard("+QSIMSTAT: 1,0"));
         }
 
@@ -72,7 +73,8 @@ namespace FenriVo.Tests
             Assert.Equal("VIVO", uc200.converterOperadora("+COPS: 0,0,\"Vivo\",2"));
 
             Assert.True(uc200.estadoConexaoSIMcard("+QSIMSTAT: 1,1"));
-            Assert.False(uc200.estadoConexaoSIMcard("+QSIMSTAT: 0,1"));
+            Assert.True(uc200.estadoConexaoSIMcard("+QSIMSTAT: 0,1"));
+            Assert.False(uc200.estadoConexaoSIMcard("+QSIMSTAT: 0,0"));
         }
 
         [Fact]

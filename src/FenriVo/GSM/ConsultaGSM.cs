@@ -105,7 +105,7 @@ namespace FenriVo.GSM
 
         /// <summary>
         /// Turns a CSQ value into a dBm string. For example 15 becomes 113 - 30 = 83, returned as
-        /// "-83". 99 and 109 mean no signal and return "00".
+        /// "-83". 99, 109 and a reply without a number mean no signal and return "00".
         /// </summary>
         public string converterPotencia(string str)
         {
@@ -120,10 +120,8 @@ namespace FenriVo.GSM
                 }
                 int num = 0;
                 string value = Regex.Replace(str, "\\t|\\n|\\r", "");
-                // A failed parse leaves num at 0, which falls into the 0..31 branch and reports
-                // "-113" rather than "00".
-                int.TryParse(value, out num);
-                if (num == 99 || num == 109)
+                // A reply without a number means no signal, like 99 and 109.
+                if (!int.TryParse(value, out num) || num == 99 || num == 109)
                 {
                     str1 = "00";
                     return str1;

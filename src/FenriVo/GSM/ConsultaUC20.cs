@@ -160,9 +160,8 @@ namespace FenriVo.GSM
             bool flag;
             try
             {
-                // Connected only when the reply contains "1,1" and not "1,0", the second number
-                // being read as the inserted flag.
-                if (entrada.Contains("1,1") && !entrada.Contains("1,0"))
+                // Connected when the second number, the inserted flag, is 1, whatever the first.
+                if (entrada.Contains(",1"))
                 {
                     flag = true;
                     return flag;

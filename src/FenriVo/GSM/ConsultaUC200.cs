@@ -146,7 +146,7 @@ namespace FenriVo.GSM
             bool flag;
             try
             {
-                if (entrada.Contains("1,1") && !entrada.Contains("1,0"))
+                if (entrada.Contains(",1"))
                 {
                     flag = true;
                     return flag;
