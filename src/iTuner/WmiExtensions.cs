@@ -10,10 +10,13 @@ namespace iTuner
         public static ManagementObject First(this ManagementObjectSearcher searcher)
         {
             ManagementObject returnValue = null;
-            foreach (ManagementObject managementObject in searcher.Get())
+            using (ManagementObjectCollection collection = searcher.Get())
             {
-                returnValue = managementObject;
-                break;
+                foreach (ManagementObject managementObject in collection)
+                {
+                    returnValue = managementObject;
+                    break;
+                }
             }
             return returnValue;
         }

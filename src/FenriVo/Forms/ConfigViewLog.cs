@@ -162,14 +162,11 @@ namespace FenriVo.Forms
                 string savePath = saveFileDialog.FileName;
                 Console.WriteLine(savePath);
 
-                var stream = new StreamWriter(saveFileDialog.OpenFile());
-
-                foreach (String line in richTextBox.Lines)
-                    stream.WriteLine(line);
-
-                stream.Dispose();
-
-                stream.Close();
+                using (var stream = new StreamWriter(saveFileDialog.OpenFile()))
+                {
+                    foreach (String line in richTextBox.Lines)
+                        stream.WriteLine(line);
+                }
             }
         }
 

@@ -154,6 +154,7 @@ namespace FenriVo.Forms {
             //Verificar textBox
             if (e.Control is TextBox) {
                 TextBox tb = e.Control as TextBox;
+                tb.KeyPress -= new KeyPressEventHandler(tb_KeyPress);
                 tb.KeyPress += new KeyPressEventHandler(tb_KeyPress);
             }
         }

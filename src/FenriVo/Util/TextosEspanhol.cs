@@ -118,7 +118,7 @@ namespace FenriVo.Util
             frases[frase.TEMPO_DE_DISCAGEM] = "Tiempo de Discado";
             // This overrides the value stored for POSICAO earlier in the constructor. Lookups of
             // POSICAO return this text, not the earlier one.
-            frases[frase.POSICAO] = "Posicióno";
+            frases[frase.POSICAO] = "Posición";
             // This and the next line reassign keys set earlier. PREFIXO_NUMERO gets the same text
             // again. DIGITE_PREFIXO ends up with the capitalised "Prefijo", because the last
             // assignment wins.

@@ -68,7 +68,7 @@ namespace FenriVo.Util
 			frases[frase.FREQUENCIA_OPERACAO]="Identifique a atual frequência de operação da PRISATRO 5100. Clique em 'Ler Dados' para obter as informações.";            
 			frases[frase.CONFIG_SERAO_SUBSTITUIDAS]="As configurações atuais serão substituídas. \n\nDeseja continuar?";
             frases[frase.SENHA_INCORRETA]="Senha incorreta";
-            frases[frase.INSIRA_SENHA_GERAL]="Senha incorreta";
+            frases[frase.INSIRA_SENHA_GERAL]="Insira a senha geral:";
             frases[frase.INSERCAO_SENHA_CANCELADA]="Inserção de senha cancelada";
             frases[frase.MODO_DRIVE_REMOVIDA]="PRISATRO modo drive (removida): ";
             frases[frase.MODO_DRIVE_INSERIDA]="PRISATRO modo drive (inserida): ";

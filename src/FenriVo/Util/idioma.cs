@@ -18,8 +18,8 @@ namespace FenriVo.Util
 
 
 
-        //fallback para o caso de não ser definido nenhum idioma.
-        private static Lingua linguaUtilizada = Lingua.ESPANHOL;
+        //lingua escolhida pelo construtor; enquanto nenhuma for escolhida, vale o arquivo.
+        private static Lingua? linguaUtilizada;
         /// <summary>
         /// Returned when the file is missing or unreadable, or when it has no recognised LANGUAGE
         /// line.
@@ -107,7 +107,7 @@ namespace FenriVo.Util
         public static Lingua getLinguaUtilizada(){
             // This relative path resolves against the process's current directory, which may
             // differ from the executable's folder.
-            return buscaIdiomaArquivo("language.properties");
+            return linguaUtilizada ?? buscaIdiomaArquivo("language.properties");
         }
 
 

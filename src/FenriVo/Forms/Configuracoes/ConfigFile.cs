@@ -168,16 +168,16 @@ namespace FenriVo.Forms.Configuracoes
         public void readXmlDoc(String fileName)
         {
             // Will open the reader with the information from the xml file specified
-            XmlTextReader reader = new XmlTextReader(fileName);
-            // External resources are not resolved while reading this file.
-            reader.XmlResolver = null;
-            // A file read through here is loaded without whitespace preservation, so any signature
-            // it carries is not kept byte for byte.
-            XmlDocument xmlDoc = new XmlDocument();
-            // will load reader values in the xml file
-            xmlDoc.Load(reader);
-            reader.Close();
-            addNode(fileName, xmlDoc);
+            using (XmlTextReader reader = new XmlTextReader(fileName))
+            {
+                // External resources are not resolved while reading this file.
+                reader.XmlResolver = null;
+                // A file read through here is loaded without whitespace preservation, so any signature
+                // it carries is not kept byte for byte.
+                XmlDocument xmlDoc = new XmlDocument();
+                // will load reader values in the xml file
+                xmlDoc.Load(reader);
+            }
         }
 
         /*
