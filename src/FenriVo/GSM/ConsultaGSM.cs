@@ -45,8 +45,7 @@ namespace FenriVo.GSM
         {
             // The same string is rebuilt in processarDadosBuscaConfigStatus to look up the reply
             // packet, so both must produce identical text.
-            string str = string.Concat("config exec ", this.iTCform.getSenha(), "#8000#");
-            return str;
+            return string.Concat("config exec ", this.iTCform.getSenha(), "#8000#");
         }
 
         /// <summary>
@@ -89,12 +88,11 @@ namespace FenriVo.GSM
             try
             {
                 string[] strArrays = str.Split(new char[] { ',' });
-                statusCreg = (StatusCreg)Convert.ToInt32(strArrays[(int)strArrays.Length - 1]);
+                statusCreg = (StatusCreg)Convert.ToInt32(strArrays[strArrays.Length - 1]);
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.Write(string.Concat(this.texto.getTexto(frase.TRATAMENTO_DE_EXCECAO), exception1));
+                Console.Write(string.Concat(this.texto.getTexto(frase.TRATAMENTO_DE_EXCECAO), exception));
             }
             if (statusCreg == StatusCreg.CregRegisteredHomeWork || statusCreg == StatusCreg.CregRegisteredRoaming)
             {
@@ -109,7 +107,7 @@ namespace FenriVo.GSM
         /// </summary>
         public string converterPotencia(string str)
         {
-            string str1;
+            string potencia;
             try
             {
                 if (str.Contains("CSQ"))
@@ -123,34 +121,32 @@ namespace FenriVo.GSM
                 // A reply without a number means no signal, like 99 and 109.
                 if (!int.TryParse(value, out num) || num == 99 || num == 109)
                 {
-                    str1 = "00";
-                    return str1;
+                    return "00";
                 }
                 if (num >= 0 && num <= 31 && num != 99)
                 {
                     num = 113 - num * 2;
-                    str1 = string.Concat("-", num);
-                    Console.Write("strConvertido = " + str1 + "\n");
-                    return str1;
+                    potencia = string.Concat("-", num);
+                    Console.Write("strConvertido = " + potencia + "\n");
+                    return potencia;
                 }
                 // Values above 99 are shifted by 216. For example 150 gives -66, returned without
                 // an added minus sign because the result is already negative.
                 if (num > 99)
                 {
                     num -= 216;
-                    str1 = string.Concat(num);
-                    Console.Write("strConvertido = " + str1 + "\n");
-                    return str1;
+                    potencia = string.Concat(num);
+                    Console.Write("strConvertido = " + potencia + "\n");
+                    return potencia;
                 }
-                str1 = "00";
+                potencia = "00";
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                str1 = "";
+                Console.WriteLine(exception.Message);
+                potencia = "";
             }
-            return str1;
+            return potencia;
         }
 
         public virtual string converterOperadora(string str)
@@ -164,7 +160,7 @@ namespace FenriVo.GSM
         /// </summary>
         public bool ITCinicializada(string str)
         {
-            bool flag;
+            bool inicializada;
             try
             {
                 // A reply containing the localized "invalid" text returns before
@@ -174,17 +170,16 @@ namespace FenriVo.GSM
                     return false;
                 }
                 string[] strArrays = str.Split(new char[] { ':' });
-                this.estadoInicializacao = (StatusInicializacaoPRISATRO)Convert.ToInt32(strArrays[(int)strArrays.Length - 1]);
-                flag = ((int)this.estadoInicializacao <= 3 ? false : true);
+                this.estadoInicializacao = (StatusInicializacaoPRISATRO)Convert.ToInt32(strArrays[strArrays.Length - 1]);
+                inicializada = this.estadoInicializacao > StatusInicializacaoPRISATRO.INICIALIZA_FINALIADA;
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                flag = false;
+                Console.WriteLine(exception.Message);
+                inicializada = false;
 
             }
-            return flag;
+            return inicializada;
         }
 
         public virtual string converterFrequencia(string str)

@@ -49,77 +49,66 @@ namespace FenriVo.GSM
 
         public override string converterFrequencia(string str)
         {
-            string str1;
-            string str2;
+            string frequencia;
+            string banda;
             try
             {
                 // Takes the text after the first colon with whitespace and spaces removed. A reply
                 // without a colon throws and returns "-".
-                str2 = Regex.Replace(str.Split(new char[] { ':' })[1], "\\t|\\n|\\r| ", "");
-                Console.Write("FREQUE: " + str2);
-                string str3 = str2;
-                if (str3 != null)
+                banda = Regex.Replace(str.Split(new char[] { ':' })[1], "\\t|\\n|\\r| ", "");
+                Console.Write("FREQUE: " + banda);
+                if (banda != null)
                 {
-                    switch (str3)
+                    switch (banda)
                     {
                         // Each code names one band. Any other value, including a combination of
                         // several codes, falls through and returns an empty string.
                         case "1":
                             {
-                                str1 = "2G - 900 MHz";
-                                return str1;
+                                return "2G - 900 MHz";
                             }
                         case "128":
                             {
-                                str1 = "3G - 900 MHz";
-                                return str1;
+                                return "3G - 900 MHz";
                             }
                         case "2":
                             {
-                                str1 = "2G - 1800 MHz";
-                                return str1;
+                                return "2G - 1800 MHz";
                             }
                         case "4":
                             {
-                                str1 = "2G - 850 MHz";
-                                return str1;
+                                return "2G - 850 MHz";
                             }
                         case "64":
                             {
-                                str1 = "3G - 850 MHz";
-                                return str1;
+                                return "3G - 850 MHz";
                             }
                         case "8":
                             {
-                                str1 = "2G - 1900 MHz";
-                                return str1;
+                                return "2G - 1900 MHz";
                             }
                         case "32":
                             {
-                                str1 = "3G - 1900 MHz";
-                                return str1;
+                                return "3G - 1900 MHz";
                             }
                         case "16":
                             {
-                                str1 = "3G - 2100 MHz";
-                                return str1;
+                                return "3G - 2100 MHz";
                             }
                         case "256":
                             {
-                                str1 = "3G - 800 MHz";
-                                return str1;
+                                return "3G - 800 MHz";
                             }
                     }
                 }
-                str1 = "";
+                frequencia = "";
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                str1 = "-";
+                Console.WriteLine(exception.Message);
+                frequencia = "-";
             }
-            return str1;
+            return frequencia;
         }
 
         /// <summary>
@@ -128,7 +117,7 @@ namespace FenriVo.GSM
         /// </summary>
         public override string converterOperadora(string str)
         {
-            string upper;
+            string operadora;
             int num = 2;
             try
             {
@@ -139,42 +128,39 @@ namespace FenriVo.GSM
                 int num1 = value.Length - 2;
                 if (num1 <= 0)
                 {
-                    upper = value;
+                    operadora = value;
                 }
                 else
                 {
-                    upper = value.Substring(1, num1);
+                    operadora = value.Substring(1, num1);
                 }
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                upper = "-";
+                Console.WriteLine(exception.Message);
+                operadora = "-";
             }
-            return upper;
+            return operadora;
         }
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool flag;
+            bool conectado;
             try
             {
                 // Connected when the second number, the inserted flag, is 1, whatever the first.
                 if (entrada.Contains(",1"))
                 {
-                    flag = true;
-                    return flag;
+                    return true;
                 }
                 return false;
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                flag = false;
+                Console.WriteLine(exception.Message);
+                conectado = false;
             }
-            return flag;
+            return conectado;
         }
     }
 }

@@ -48,62 +48,55 @@ namespace FenriVo.GSM
 
         public override string converterFrequencia(string str)
         {
-            string str1;
-            string str2;
-            string str3;
+            string frequencia;
+            string banda;
+            string informacaoRede;
             try
             {
-                // str3 is only logged. The trailing '|' in the pattern adds an empty alternative
-                // that matches nothing to remove.
-                str3 = Regex.Replace(str.Split(new char[] { ':' })[1], "\\t|\\n|\\r|", "");
+                // informacaoRede is only logged. The trailing '|' in the pattern adds an empty
+                // alternative that matches nothing to remove.
+                informacaoRede = Regex.Replace(str.Split(new char[] { ':' })[1], "\\t|\\n|\\r|", "");
                 // The band is the third comma field, still in quotes, so the case labels include
                 // the quote characters.
-                str2 = Regex.Replace(str.Split(new char[] { ',' })[2], "\\t|\\n|\\r|", "");
-                Console.WriteLine("FREQUE: " + str3);
-                Console.WriteLine("BAND: " + str2);
-                string str4 = str2;
-                if (str4 != null)
+                banda = Regex.Replace(str.Split(new char[] { ',' })[2], "\\t|\\n|\\r|", "");
+                Console.WriteLine("FREQUE: " + informacaoRede);
+                Console.WriteLine("BAND: " + banda);
+                if (banda != null)
                 {
-                    switch (str4)
+                    switch (banda)
                     {
                         case "\"GSM 1800\"":
                             {
-                                str1 = "2G - 1800 MHz";
-                                return str1;
+                                return "2G - 1800 MHz";
                             }
                         case "\"GSM 900\"":
                             {
-                                str1 = "2G - 900 MHz";
-                                return str1;
+                                return "2G - 900 MHz";
                             }
                         case "\"WCDMA 2100\"":
                             {
-                                str1 = "3G - 2100 MHz";
-                                return str1;
+                                return "3G - 2100 MHz";
                             }
                         case "\"WCDMA 850\"":
                             {
-                                str1 = "3G - 850 MHz";
-                                return str1;
+                                return "3G - 850 MHz";
                             }
                         case "\"WCDMA 900\"":
                             {
-                                str1 = "3G - 900 MHz";
-                                return str1;
+                                return "3G - 900 MHz";
                             }
                     }
                 }
                 // Bands not listed, including any LTE value, return an empty string rather than
                 // the unknown text.
-                str1 = "";
+                frequencia = "";
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                str1 = "-";
+                Console.WriteLine(exception.Message);
+                frequencia = "-";
             }
-            return str1;
+            return frequencia;
         }
 
         /// <summary>
@@ -112,7 +105,7 @@ namespace FenriVo.GSM
         /// </summary>
         public override string converterOperadora(string str)
         {
-            string upper;
+            string operadora;
 
             int num = 2;
 
@@ -125,41 +118,38 @@ namespace FenriVo.GSM
 
                 if (num1 <= 0)
                 {
-                    upper = value;
+                    operadora = value;
                 }
                 else
                 {
-                    upper = value.Substring(1, num1);
+                    operadora = value.Substring(1, num1);
                 }
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                upper = "-";
+                Console.WriteLine(exception.Message);
+                operadora = "-";
             }
-            return upper;
+            return operadora;
         }
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool flag;
+            bool conectado;
             try
             {
                 if (entrada.Contains(",1"))
                 {
-                    flag = true;
-                    return flag;
+                    return true;
                 }
                 return false;
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                flag = false;
+                Console.WriteLine(exception.Message);
+                conectado = false;
             }
-            return flag;
+            return conectado;
         }
 
 

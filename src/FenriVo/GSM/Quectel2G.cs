@@ -53,99 +53,90 @@ namespace FenriVo.GSM
         /// </summary>
         public override string converterFrequencia(string str)
         {
-            string str1;
+            string frequencia;
             try
             {
                 string[] strArrays = str.Split(new char[] { '"' });
-                string str2 = Regex.Replace(strArrays[1], "\\t|\\n|\\r", "");
-                string str3 = str2;
-                if (str3 != null)
+                string banda = Regex.Replace(strArrays[1], "\\t|\\n|\\r", "");
+                if (banda != null)
                 {
-                    switch (str3)
+                    switch (banda)
                     {
                         case "BAND_850":
                             {
-                                str1 = "850 MHz";
-                                return str1;
+                                return "850 MHz";
                             }
                         case "BAND_P900":
                         case "BAND_E900":
                             {
-                                str1 = "900 MHz";
-                                return str1;
+                                return "900 MHz";
                             }
                         case "BAND_1800":
                             {
-                                str1 = "1800 MHz";
-                                return str1;
+                                return "1800 MHz";
                             }
                         case "BAND_1900":
                             {
-                                str1 = "1900 MHz";
-                                return str1;
+                                return "1900 MHz";
                             }
                     }
                 }
-                str1 = this.texto.getTexto(frase.DESCONHECIDO);
+                frequencia = this.texto.getTexto(frase.DESCONHECIDO);
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                str1 = "-";
+                Console.WriteLine(exception.Message);
+                frequencia = "-";
             }
-            return str1;
+            return frequencia;
         }
 
         public override string converterOperadora(string str)
         {
-            string upper;
+            string operadora;
             try
             {
                 string[] strArrays = str.Split(new char[] { ',' });
                 // The carrier is the last comma field of the COPS reply, with line breaks removed.
-                string value = Regex.Replace(strArrays[(int)strArrays.Length - 1], "\\t|\\n|\\r", "").ToUpper();
+                string value = Regex.Replace(strArrays[strArrays.Length - 1], "\\t|\\n|\\r", "").ToUpper();
                 int num = value.IndexOf(' ');
                 if (num <= 0)
                 {
-                    upper = value;
+                    operadora = value;
                 }
                 else
                 {
                     // Substring(1, num) drops the leading quote and stops at the first space, so
                     // only the first word of the carrier name is kept.
-                    upper = value.Substring(1, num);
+                    operadora = value.Substring(1, num);
                 }
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                upper = "-";
+                Console.WriteLine(exception.Message);
+                operadora = "-";
             }
-            return upper;
+            return operadora;
         }
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool flag;
+            bool conectado;
             try
             {
                 // "NOT READY" also contains "READY", so the extra check rejects it.
                 if (entrada.Contains("READY") && !entrada.Contains("NOT"))
                 {
-                    flag = true;
-                    return flag;
+                    return true;
                 }
                 return false;
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                flag = false;
+                Console.WriteLine(exception.Message);
+                conectado = false;
             }
-            return flag;
+            return conectado;
         }
     }
 }

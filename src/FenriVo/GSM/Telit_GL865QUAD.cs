@@ -51,66 +51,63 @@ namespace FenriVo.GSM
         /// </summary>
         public override string converterFrequencia(string str)
         {
-            string str1;
+            string frequencia;
             try
             {
                 string[] strArrays = str.Split(new char[] { ',' });
-                int num = Convert.ToInt32(strArrays[(int)strArrays.Length - 1]);
-                int num1 = num;
-                if (num1 == 1)
+                int num = Convert.ToInt32(strArrays[strArrays.Length - 1]);
+                if (num == 1)
                 {
-                    str1 = "850 Mhz";
+                    frequencia = "850 Mhz";
                 }
-                else if (num1 == 2)
+                else if (num == 2)
                 {
-                    str1 = "900 Mhz";
+                    frequencia = "900 Mhz";
                 }
-                else if (num1 == 3)
+                else if (num == 3)
                 {
-                    str1 = "1800 Mhz";
+                    frequencia = "1800 Mhz";
                 }
                 else
                 {
-                    str1 = (num1 == 4 ? "1900 Mhz" : this.texto.getTexto(frase.DESCONHECIDO));
+                    frequencia = (num == 4 ? "1900 Mhz" : this.texto.getTexto(frase.DESCONHECIDO));
                 }
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                str1 = "-";
+                Console.WriteLine(exception.Message);
+                frequencia = "-";
             }
-            return str1;
+            return frequencia;
         }
 
         public override string converterOperadora(string str)
         {
-            string empty;
+            string operadora;
             try
             {
                 string[] strArrays = str.Split(new char[] { ',' });
                 // The carrier is taken as the third field from the end, so a reply with fewer than
                 // three fields throws and returns "-".
-                string upper = strArrays[(int)strArrays.Length - 3].ToUpper();
+                string upper = strArrays[strArrays.Length - 3].ToUpper();
                 int num = upper.IndexOf(' ');
                 if (num > 0)
                 {
                     // Substring(1, num) skips the first character (expected to be a quote) and
                     // takes num characters, so the result ends at the space.
-                    empty = upper.Substring(1, num);
+                    operadora = upper.Substring(1, num);
                 }
                 else
                 {
-                    empty = upper;
+                    operadora = upper;
                 }
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                empty = "-";
+                Console.WriteLine(exception.Message);
+                operadora = "-";
             }
-            return empty;
+            return operadora;
         }
 
         /// <summary>
@@ -119,7 +116,7 @@ namespace FenriVo.GSM
         /// </summary>
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool flag;
+            bool conectado;
             try
             {
                 if (!entrada.Contains("QSS"))
@@ -129,10 +126,9 @@ namespace FenriVo.GSM
                 if (entrada.Contains<char>(','))
                 {
                     string[] strArrays = entrada.Split(new char[] { ',' });
-                    if (Convert.ToInt32(strArrays[(int)strArrays.Length - 1]) == 1)
+                    if (Convert.ToInt32(strArrays[strArrays.Length - 1]) == 1)
                     {
-                        flag = true;
-                        return flag;
+                        return true;
                     }
                     return false;
                 }
@@ -140,16 +136,14 @@ namespace FenriVo.GSM
                 {
                     return false;
                 }
-                flag = true;
-                return flag;
+                return true;
             }
             catch (Exception exception)
             {
-                Exception exception1 = exception;
-                Console.WriteLine(exception1.Message);
-                flag = false;
+                Console.WriteLine(exception.Message);
+                conectado = false;
             }
-            return flag;
+            return conectado;
         }
     }
 }
