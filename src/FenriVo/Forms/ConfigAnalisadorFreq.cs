@@ -350,7 +350,7 @@ namespace FenriVo.Forms
         {
             // Every slot starts as an empty model, so later reads of listaStatusOpeadora[i] never
             // meet a null slot, even if a reply fails.
-            listaStatusOpeadora = new StatusSistemaModel[3];
+            listaStatusOpeadora = new StatusSistemaModel[NUMERO_LEITURAS_DADOS];
             for (int i = 0; i < NUMERO_LEITURAS_DADOS; i++)
             {
                 listaStatusOpeadora[i] = new StatusSistemaModel();

@@ -164,7 +164,7 @@ namespace FenriVo.Forms {
             // Verificação no carácter, somente números = true, sen números = false
             if (!Char.IsDigit(e.KeyChar) &&
                 //O carácter e diferente a 'backspace' ? e true
-                e.KeyChar != (char)8) {
+                e.KeyChar != (char)Keys.Back) {
                 //Para o evento
                 e.Handled = true;
             }

@@ -29,7 +29,7 @@ namespace FenriVo.Util
 
             for (i = 0; i < j; ++i)
             {
-                if (array[(Int32)(offset + i)] != substring[(Int32)i])
+                if (array[offset + i] != substring[i])
                     return false;
             }
 
