@@ -19,7 +19,7 @@ namespace FenriVo.Forms {
         #region Código gerado pelo Designer de Componentes
 
         /// <summary> 
-        /// Método necessário para suporте do Designer - não modifique 
+        /// Método necessário para suporte do Designer - não modifique 
         /// o conteúdo deste método com o editor de código.
         /// </summary>
         private void InitializeComponent() {
