@@ -145,7 +145,6 @@ namespace FenriVo.GSM
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool conectado;
             try
             {
                 // Connected when the second number, the inserted flag, is 1, whatever the first.
@@ -158,9 +157,8 @@ namespace FenriVo.GSM
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
-                conectado = false;
+                return false;
             }
-            return conectado;
         }
     }
 }

@@ -135,7 +135,6 @@ namespace FenriVo.GSM
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool conectado;
             try
             {
                 if (entrada.Contains(",1"))
@@ -147,9 +146,8 @@ namespace FenriVo.GSM
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
-                conectado = false;
+                return false;
             }
-            return conectado;
         }
 
 

@@ -121,7 +121,6 @@ namespace FenriVo.GSM
 
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool conectado;
             try
             {
                 // "NOT READY" also contains "READY", so the extra check rejects it.
@@ -134,9 +133,8 @@ namespace FenriVo.GSM
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
-                conectado = false;
+                return false;
             }
-            return conectado;
         }
     }
 }

@@ -116,7 +116,6 @@ namespace FenriVo.GSM
         /// </summary>
         public override bool estadoConexaoSIMcard(string entrada)
         {
-            bool conectado;
             try
             {
                 if (!entrada.Contains("QSS"))
@@ -141,9 +140,8 @@ namespace FenriVo.GSM
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
-                conectado = false;
+                return false;
             }
-            return conectado;
         }
     }
 }
